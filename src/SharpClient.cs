@@ -108,6 +108,9 @@ namespace ASCOM.SharpSkyClient
             posTimer.Interval = 1000;
             tempTimer.Elapsed += new ElapsedEventHandler(OnTimedEventTemp);
             tempTimer.Interval = 60000; // Update temp value once per minute
+            // Both timers raise their events on the form's thread, which owns the controls they update.
+            posTimer.SynchronizingObject = this;
+            tempTimer.SynchronizingObject = this;
         }
 
         public void profileCheck() // note absence of SharpSky profile file, and create one
@@ -204,7 +207,8 @@ namespace ASCOM.SharpSkyClient
         public void mnuDisconnect_Click(object sender, EventArgs e)
         {
             // The link is dropped before Dispose, and the timers are stopped afterwards. loadDone
-            // is cleared, so a reference has to be loaded again after the next connect.
+            // is cleared, so a reference has to be loaded again after the next connect, and the
+            // Set Lock goes back on, so the Set buttons are off.
             Sharp.Link = false;
             focuserID = "";
             Sharp.Dispose();
@@ -216,6 +220,7 @@ namespace ASCOM.SharpSkyClient
             mnuConnect.Enabled = true;
             mnuDisconnect.Enabled = false;
             loadDone = false;
+            mnuSetLock.Checked = true;
             turnButtonsOff();
         }
 
@@ -720,7 +725,7 @@ namespace ASCOM.SharpSkyClient
                     }
                     else											// 9'th line is comment string
                     {
-                        commentString = sharpStructArray[profileId].ProfileDescription;
+                        commentString = sharpStructArray[profileId].ProfileDescription ?? "";	// none where the profile was not in the file
                         HW.Write(commentString);
                         // The marker has to start on its own line, because fileRead matches it
                         // with EndsWith on a whole line. Without this newline a comment that does
@@ -1074,176 +1079,248 @@ namespace ASCOM.SharpSkyClient
         private void Filter1Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                // With Ref Lock on, the target is the reference plus this filter's offset,
-                // regardless of where the focuser is now: a reference of 1000 and an offset of -15
-                // give 985.
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter1);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    // With Ref Lock on, the target is the reference plus this filter's offset,
+                    // regardless of where the focuser is now: a reference of 1000 and an offset of -15
+                    // give 985.
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter1);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    // Without Ref Lock the move is relative: the previous filter's offset is taken off
+                    // currentPos and this one is added, so the reference box is not read here.
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter1);			// local to current offset, new absolute
+                }
+                // This must be stored after the target is worked out, because the relative formula
+                // above needs the previous offset.
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter1);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(1);
+                Filter1Go.BackColor = Color.Coral;			// new colour only when move completed
             }
-            else
+            catch
             {
-                // Without Ref Lock the move is relative: the previous filter's offset is taken off
-                // currentPos and this one is added, so the reference box is not read here.
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter1);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            // This must be stored after the target is worked out, because the relative formula
-            // above needs the previous offset.
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter1);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(1);
-            Filter1Go.BackColor = Color.Coral;			// new colour only when move completed
         }
 
         private void Filter2Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter2);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter2);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter2);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter2);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(2);
+                Filter2Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter2);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter2);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(2);
-            Filter2Go.BackColor = Color.Coral;
         }
 
         private void Filter3Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter3);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter3);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter3);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter3);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(3);
+                Filter3Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter3);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter3);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(3);
-            Filter3Go.BackColor = Color.Coral;
         }
 
         private void Filter4Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter4);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter4);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter4);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter4);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(4);
+                Filter4Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter4);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter4);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(4);
-            Filter4Go.BackColor = Color.Coral;
         }
 
         private void Filter5Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter5);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter5);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter5);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter5);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(5);
+                Filter5Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter5);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter5);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(5);
-            Filter5Go.BackColor = Color.Coral;
         }
 
         private void Filter6Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter6);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter6);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter6);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter6);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(6);
+                Filter6Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter6);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter6);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(6);
-            Filter6Go.BackColor = Color.Coral;
         }
 
         private void Filter7Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter7);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter7);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter7);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter7);						// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(7);
+                Filter7Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter7);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter7);						// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(7);
-            Filter7Go.BackColor = Color.Coral;
         }
 
         private void Filter8Go_Click(object sender, EventArgs e)
         {
             turnButtonsOff();
-            if (mnuRefLock.Checked)
+            try
             {
-                currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter8);		// absolute to ref offset, new absolute
+                if (mnuRefLock.Checked)
+                {
+                    currentPos = Convert.ToInt32(RefPosition.Text) + Convert.ToInt32(sharpStructArray[proFileNum].Filter8);		// absolute to ref offset, new absolute
+                }
+                else
+                {
+                    currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter8);			// local to current offset, new absolute
+                }
+                currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter8);							// ready for next move
+                Sharp.Move(currentPos);
+                AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
+                AbsPos2.Text = Sharp.Position.ToString();
+                turnButtonsOn();
+                turnGoButtonsOn();
+                goButtonColour(8);
+                Filter8Go.BackColor = Color.Coral;
             }
-            else
+            catch
             {
-                currentPos = currentPos - currentOffset + Convert.ToInt32(sharpStructArray[proFileNum].Filter8);			// local to current offset, new absolute
+                turnButtonsOn();
+                turnGoButtonsOn();
+                System.Windows.Forms.MessageBox.Show("Invalid value in reference box, please load");
             }
-            currentOffset = Convert.ToInt32(sharpStructArray[proFileNum].Filter8);							// ready for next move
-            Sharp.Move(currentPos);
-            AbsPos1.Text = Sharp.Position.ToString();		// textbox 1,2 are focus controls and filters pages respectively
-            AbsPos2.Text = Sharp.Position.ToString();
-            turnButtonsOn();
-            turnGoButtonsOn();
-            goButtonColour(8);
-            Filter8Go.BackColor = Color.Coral;
         }
 
         public void turnButtonsOn()

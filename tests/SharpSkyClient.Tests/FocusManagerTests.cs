@@ -29,6 +29,8 @@ namespace SharpSkyClient.Tests
             Directory.SetCurrentDirectory(workDir);
             // The program reads the working directory once, when it starts.
             typeof(SharpClient).GetField("currPath", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, workDir);
+            // The program must touch its controls only on the thread that made them.
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
         }
 
         public void Dispose()
@@ -47,8 +49,8 @@ namespace SharpSkyClient.Tests
         }
 
         /// <summary>
-        /// Runs the action, answering the modal box it opens with the named button, and returns
-        /// the box's text, or null where no box opened. Under Mono a MessageBox is a Form in
+        /// Runs the action, answering each modal box it opens with the named button, and returns
+        /// the first box's text, or null where no box opened. Under Mono a MessageBox is a Form in
         /// Application.OpenForms that keeps its text in msgbox_text.
         /// </summary>
         private static string AnswerBox(string button, Action action)
@@ -60,8 +62,7 @@ namespace SharpSkyClient.Tests
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => !(form is SharpClient));
                 if (box == null)
                     return;
-                timer.Stop();
-                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                text = text ?? (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
             };
             timer.Start();
@@ -115,11 +116,11 @@ namespace SharpSkyClient.Tests
             Assert.Equal(position.ToString(), Control<TextBox>("AbsPos1").Text);
         }
 
-        /// <summary>Writes a profile file whose five profiles all differ.</summary>
-        private void WriteProfiles()
+        /// <summary>Writes a profile file whose profiles, five unless fewer are asked for, all differ.</summary>
+        private void WriteProfiles(int count = 5)
         {
             var lines = new List<string>();
-            for (int p = 0; p < 5; p++)
+            for (int p = 0; p < count; p++)
             {
                 lines.Add($"{p}:{100 + p}:{50 + p}:{10 + p}");
                 for (int f = 1; f <= 8; f++)
@@ -156,6 +157,15 @@ namespace SharpSkyClient.Tests
             Assert.Equal("F01", Control<TextBox>("Filter1Name").Text);
             Assert.Equal("8", Control<TextBox>("Filter8Offset").Text);
             Assert.Equal("Comment 0", Control<TextBox>("commentBox1").Text.TrimEnd());
+
+            // A file that lacks the last profile is still written whole.
+            client.Dispose();
+            WriteProfiles(4);
+            Assert.Null(Start());
+            string[] lines = File.ReadAllLines(ProfileFile);
+            Assert.Equal(5 * 11, lines.Length);
+            Assert.Equal("0:100:50:10", lines[0]);
+            Assert.Equal("**EndOfComment**", lines[54]);
         }
 
         [Fact]
@@ -312,9 +322,14 @@ namespace SharpSkyClient.Tests
             int position = device.Position;
 
             Assert.Equal("Invalid value in reference box, please load", AnswerBox("OK", () => Click("mnuRefPosGo")));
+            ShowPage(1);
+            Control<CheckBox>("mnuRefLock").Checked = true;
+            Assert.Equal("Invalid value in reference box, please load", AnswerBox("OK", () => Click("Filter1Go")));
 
             Assert.False(device.IsMoving);
             Assert.Equal(position, device.Position);
+            Assert.True(Control<Button>("Filter1Go").Enabled);
+            Assert.True(Control<TextBox>("Filter1Offset").Enabled);
         }
 
         [Fact]
@@ -340,6 +355,11 @@ namespace SharpSkyClient.Tests
             Assert.Equal("100", Control<TextBox>("Filter3Offset").Text);
             Assert.Equal("0:----:100", File.ReadAllLines(ProfileFile)[3]);
             Assert.True(setLock.Checked);
+            Assert.False(Control<Button>("Filter3Set").Enabled);
+
+            setLock.Checked = false;
+            ShowPage(0);
+            Click("mnuDisconnect");
             Assert.False(Control<Button>("Filter3Set").Enabled);
         }
 
