@@ -153,8 +153,9 @@ namespace ASCOM.SharpSkyClient
             {        
             try
             {
-                // A second driver object is made from the chosen ID before Link is set. The
-                // connection work is all in this try.
+                // The chooser's driver object is released and a second one is made from the chosen
+                // ID before Link is set. The connection work is all in this try.
+                Sharp.Dispose();
                 Sharp = new ASCOM.DriverAccess.Focuser(focuserID);
                 Sharp.Link = true;
                 ConnectStatus.Text = "Connected to " + focuserID.ToString();
@@ -558,10 +559,11 @@ namespace ASCOM.SharpSkyClient
             string commentString = "";
             int lineCount = 0;
             byte profileId = 0;
+            System.IO.StreamReader objReader = null;
 
             try
             {
-                System.IO.StreamReader objReader = new System.IO.StreamReader(SharpProfile);
+                objReader = new System.IO.StreamReader(SharpProfile);
                 while ((line = objReader.ReadLine()) != null)
                 {                    
                     // lineCount 0 to 8 are data lines. Any line after those is part of the comment
@@ -572,8 +574,8 @@ namespace ASCOM.SharpSkyClient
                         // Parse the line
                         string[] words = line.Split(delimiterChars);
                         // The id indexes the five-slot array, so a value of 5 or more throws. The
-                        // outer catch then stops the whole read, and only the slots already filled
-                        // are kept.
+                        // outer catch then closes the file and stops the whole read, and only the
+                        // slots already filled are kept.
                         profileId = Convert.ToByte(words[0]);
                         // On a filter line, words[2] holds the offset. On line 0, words[3] is read
                         // as well, so that line must have four fields.
@@ -652,6 +654,8 @@ namespace ASCOM.SharpSkyClient
             }		// try
             catch
             {
+                if (objReader != null)
+                    objReader.Close();
                 MessageBox.Show("Something wrong with file read");
             }
         }
@@ -1412,7 +1416,7 @@ namespace ASCOM.SharpSkyClient
         public void turnButtonsOff()
         {		// Controls drawn here must correspond with the ones on turn on method
             commentBox1.Enabled = false; mnuSetup.Enabled = false; mnuCourseStep.Enabled = false; mnuMediumStep.Enabled = false; mnuFineStep.Enabled = false; mnuGoto.Enabled = false;
-            mnuGotoPos.Enabled = false; mnuSetLock.Enabled = false; mnuLoadLock.Enabled = false; mnuDirRev.Enabled = true; Filter1Name.Enabled = false; Filter2Name.Enabled = false; Filter3Name.Enabled = false; Filter4Name.Enabled = false; Filter5Name.Enabled = false; Filter6Name.Enabled = false; Filter7Name.Enabled = false; Filter8Name.Enabled = false; 
+            mnuGotoPos.Enabled = false; mnuSetLock.Enabled = false; mnuLoadLock.Enabled = false; mnuDirRev.Enabled = false; Filter1Name.Enabled = false; Filter2Name.Enabled = false; Filter3Name.Enabled = false; Filter4Name.Enabled = false; Filter5Name.Enabled = false; Filter6Name.Enabled = false; Filter7Name.Enabled = false; Filter8Name.Enabled = false; 
             Filter1Offset.Enabled = false; Filter2Offset.Enabled = false; Filter3Offset.Enabled = false; Filter4Offset.Enabled = false; Filter5Offset.Enabled = false; Filter6Offset.Enabled = false; Filter7Offset.Enabled = false; Filter8Offset.Enabled = false; 
             mnuRefLock.Enabled = false; mnuCompEnabled.Enabled = false; mnuTemp.Enabled = false; mnuCourseIn.Enabled = false;
             mnuMediumIn.Enabled = false; mnuFineIn.Enabled = false; mnuCourseOut.Enabled = false; mnuMediumOut.Enabled = false; mnuFineOut.Enabled = false; 
