@@ -158,7 +158,7 @@ namespace ASCOM.SharpSkyClient
                 Sharp.Dispose();
                 Sharp = new ASCOM.DriverAccess.Focuser(focuserID);
                 Sharp.Link = true;
-                ConnectStatus.Text = "Connected to " + focuserID.ToString();
+                ConnectStatus.Text = "Connected to " + focuserID;
                 AbsPos1.Text = Sharp.Position.ToString();		// note, filter page TextBox
                 AbsPos2.Text = Sharp.Position.ToString();		// note, filter page TextBox
                 mnuGotoPos.Value = Sharp.Position;
@@ -184,7 +184,7 @@ namespace ASCOM.SharpSkyClient
             }
             catch
             {
-                ConnectStatus.Text = "Focuser Connection Failed" + focuserID.ToString();
+                ConnectStatus.Text = "Focuser Connection Failed" + focuserID;
             }
             try
             {
@@ -1010,50 +1010,50 @@ namespace ASCOM.SharpSkyClient
 		// The offset is the current position minus the reference: a position of 1250 with a
 		// reference of 1200 gives 50. Writing the box makes its TextChanged handler store the
 		// value and save the file.
-		Filter1Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter1Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		// The Set Lock is turned back on after each Set, so one click records only one filter.
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal        
 	}
 
         private void Filter2Set_Click(object sender, EventArgs e)
         {                   // Remember, this only allows an update of the textbox, changing this changes the structure 
-		Filter2Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter2Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal        
         }
 
         private void Filter3Set_Click(object sender, EventArgs e)
         {
-		Filter3Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter3Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal        
         }
 
         private void Filter4Set_Click(object sender, EventArgs e)
         {
-		Filter4Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter4Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal 
         }
 
         private void Filter5Set_Click(object sender, EventArgs e)
         {
-		Filter5Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter5Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal  
         }
 
         private void Filter6Set_Click(object sender, EventArgs e)
         {
-		Filter6Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter6Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal 
         }
 
         private void Filter7Set_Click(object sender, EventArgs e)
         {
-		Filter7Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter7Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal
         }
 
         private void Filter8Set_Click(object sender, EventArgs e)
         {
-		Filter8Offset.Text = (Convert.ToInt32(Sharp.Position) - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
+		Filter8Offset.Text = (Sharp.Position - Convert.ToInt32(RefPosition.Text)).ToString();		// This is allowed and can be out of range not a problem until real Go
 		mnuSetLock.Checked = true;				// Best revert to default after Set, off then goes through AbsPos which is illegal
         }
 
