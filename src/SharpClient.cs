@@ -188,11 +188,9 @@ namespace ASCOM.SharpSkyClient
             }
             try
             {
-                double sharpTemp;
                 // Temperature is read in its own try, so a focuser with no probe still connects
                 // and shows "No probe".
-                sharpTemp = Sharp.Temperature;
-                tempResult.Text = sharpTemp.ToString();
+                tempResult.Text = Sharp.Temperature.ToString();
             }
             catch
             {
@@ -254,9 +252,7 @@ namespace ASCOM.SharpSkyClient
                 // last value stays on screen.
                 if (!Sharp.IsMoving)				// otherwise temp not updated while focuser is moving
                 {
-                    double sharpTemp;
-                    sharpTemp = Sharp.Temperature;
-                    tempResult.Text = sharpTemp.ToString();
+                    tempResult.Text = Sharp.Temperature.ToString();
                 }
             }
             catch
@@ -538,9 +534,7 @@ namespace ASCOM.SharpSkyClient
         {
             try
             {
-                double sharpTemp;
-                sharpTemp = Sharp.Temperature;					// now read temperature to allow user to perform temp matching
-                tempResult.Text = sharpTemp.ToString();
+                tempResult.Text = Sharp.Temperature.ToString();					// now read temperature to allow user to perform temp matching
             }
             catch
             {
