@@ -666,7 +666,7 @@ namespace ASCOM.SharpSkyClient
             int profileId = 0;
             try
             {
-                System.IO.StreamWriter HW = new System.IO.StreamWriter(SharpProfile);
+                System.IO.StreamWriter objWriter = new System.IO.StreamWriter(SharpProfile);
                 // Each profile takes ten passes: nine data lines (lineCount 0 to 8) and one
                 // comment block. So 5 * 10 passes write exactly profiles 0 to 4. For example,
                 // passes 0 to 9 are profile 0 and passes 40 to 49 are profile 4.
@@ -716,28 +716,28 @@ namespace ASCOM.SharpSkyClient
                         }
                       
                         if(lineCount == 0)
-                                HW.WriteLine(profileId.ToString() + ":" + courseString + ":" + mediumString + ":" + fineString);		// "#:c:m:f"
+                                objWriter.WriteLine(profileId.ToString() + ":" + courseString + ":" + mediumString + ":" + fineString);		// "#:c:m:f"
                             else
-                                HW.WriteLine(profileId.ToString() + ":" + filterName + ":" + filterString);			// "#:name:f"
+                                objWriter.WriteLine(profileId.ToString() + ":" + filterName + ":" + filterString);			// "#:name:f"
                         lineCount++;									// 9 lines per profile (for now)
                     }
                     else											// 9'th line is comment string
                     {
                         commentString = sharpStructArray[profileId].ProfileDescription ?? "";	// none where the profile was not in the file
-                        HW.Write(commentString);
+                        objWriter.Write(commentString);
                         // The marker has to start on its own line, because fileRead matches it
                         // with EndsWith on a whole line. Without this newline a comment that does
                         // not end in a newline would run into it.
                         if (!commentString.EndsWith(Environment.NewLine))
                         {
-                            HW.Write(Environment.NewLine);
+                            objWriter.Write(Environment.NewLine);
                         }                        
-                        HW.WriteLine("**EndOfComment**");
+                        objWriter.WriteLine("**EndOfComment**");
                         lineCount = 0;
                         profileId++;				// done with that profile, bump to next one
                     }
                 }	// for
-                HW.Close();
+                objWriter.Close();
             }
             catch
             {
